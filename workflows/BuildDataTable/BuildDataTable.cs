@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace ExcelDriveSummary
+{
+  public class BuildDataTable : Activity
+  {
+  }
+}
